@@ -1,0 +1,7 @@
+namespace DiversityWorkbench.XslEditor {
+    
+    public struct AttributeTestCondition {
+        public string BoolOperator;
+        public string Condition;
+    }
+}
