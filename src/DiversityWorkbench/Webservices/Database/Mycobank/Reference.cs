@@ -15,4 +15,22 @@ namespace DiversityWorkbench.mycobank {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ISearchService/SoapSearch", ReplyAction="http://tempuri.org/ISearchService/SoapSearchResponse")]
         DiversityWorkbench.mycobank.BWebsiteQueryResult[] SoapSearch(DiversityWorkbench.mycobank.SearchRequest p_Condition);
     }
+    
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public partial class SearchRequest {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Layout;
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Filter;
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Limit;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public partial class BWebsiteQueryResult {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Id;
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name;
+    }
 }
