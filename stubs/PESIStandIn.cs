@@ -19,11 +19,11 @@ public sealed class PESIStandIn : IDisposable {
     static readonly PESIRecord[] Records = { R("141433", "Abra alba", "accepted"), R("146952", "Abra albida", "synonym") };
     static XmlReflectionMember M(string name, Type type) => new() { MemberName = name, MemberType = type };
     static readonly Dictionary<string, (string ns, XmlReflectionMember[] parts, Type result)> Operations = new() {
-        ["getGUID"] = ("GUID", new[] { M("scientificname", typeof(string)) }, typeof(string)),
-        ["getPESINameByGUID"] = ("PESIName", new[] { M("GUID", typeof(string)) }, typeof(string)),
-        ["getPESIRecordByGUID"] = ("PESIRecord", new[] { M("GUID", typeof(string)) }, typeof(PESIRecord)),
-        ["getPESIRecords"] = ("PESIRecords", new[] { M("scientificname", typeof(string)), M("like", typeof(bool)), M("offset", typeof(int)) }, typeof(PESIRecord[])) };
-    readonly HttpListener listener = new HttpListener();
+        ["getGUID"] = ("GUID", [M("scientificname", typeof(string))], typeof(string)),
+        ["getPESINameByGUID"] = ("PESIName", [M("GUID", typeof(string))], typeof(string)),
+        ["getPESIRecordByGUID"] = ("PESIRecord", [M("GUID", typeof(string))], typeof(PESIRecord)),
+        ["getPESIRecords"] = ("PESIRecords", [M("scientificname", typeof(string)), M("like", typeof(bool)), M("offset", typeof(int))], typeof(PESIRecord[])) };
+    readonly HttpListener listener = new();
 
     public PESIStandIn(string address) {
         listener.Prefixes.Add(address);
@@ -44,7 +44,7 @@ public sealed class PESIStandIn : IDisposable {
     static XmlSerializer Serializer(string element, string ns, XmlReflectionMember[] members) {
         var mapping = new SoapReflectionImporter().ImportMembersMapping(element, ns, members, true, true);
         mapping.SetKey(element);
-        return XmlSerializer.FromMappings(new XmlMapping[] { mapping })[0];
+        return XmlSerializer.FromMappings([mapping])[0];
     }
 
     static void Serve(HttpListenerContext context) {
@@ -59,7 +59,7 @@ public sealed class PESIStandIn : IDisposable {
             using (var writer = XmlWriter.Create(context.Response.OutputStream)) {
                 writer.WriteStartElement("soap", "Envelope", Soap);
                 writer.WriteStartElement("Body", Soap);
-                Serializer(operation + "Response", "http://PESI/v0.5/" + ns, new[] { M("return", result) }).Serialize(writer, new[] { Answer(operation, request) }, null, Encoding);
+                Serializer(operation + "Response", "http://PESI/v0.5/" + ns, [M("return", result)]).Serialize(writer, new[] { Answer(operation, request) }, null, Encoding);
             }
         } catch {
             context.Response.StatusCode = 500;

@@ -9,7 +9,7 @@ namespace ServiceStandIns;
 
 public class WoRMSStandIn : AphiaNameServicePortType {
     static AphiaRecord R(int id, string name, string rank, int rankID, int parent, int valid = 0, int marine = 1, string modified = "2020-01-01") =>
-        new AphiaRecord { AphiaID = id, scientificname = name, rank = rank, taxonRankID = rankID, parentNameUsageID = parent, status = valid == 0 ? "accepted" : "unaccepted",
+        new() { AphiaID = id, scientificname = name, rank = rank, taxonRankID = rankID, parentNameUsageID = parent, status = valid == 0 ? "accepted" : "unaccepted",
             valid_AphiaID = valid == 0 ? id : valid, isMarine = marine, modified = modified };
 
     static readonly AphiaRecord[] Taxa = {
@@ -47,12 +47,10 @@ public class WoRMSStandIn : AphiaNameServicePortType {
         var found = Find(q.scientificname, false, q.marine_only).ToArray();
         return new() { @return = found.Length > 1 ? -999 : found.Select(r => r.AphiaID).FirstOrDefault() };
     }
-    public getAphiaRecordsResponse getAphiaRecords(getAphiaRecordsRequest q) =>
-        new() { @return = Page(Find(q.scientificname, q.like, q.marine_only), q.offset) };
+    public getAphiaRecordsResponse getAphiaRecords(getAphiaRecordsRequest q) => new() { @return = Page(Find(q.scientificname, q.like, q.marine_only), q.offset) };
     public getAphiaNameByIDResponse getAphiaNameByID(getAphiaNameByIDRequest q) => new() { @return = ByID(q.AphiaID)?.scientificname };
     public getAphiaRecordByIDResponse getAphiaRecordByID(getAphiaRecordByIDRequest q) => new() { @return = ByID(q.AphiaID) };
-    public getAphiaRecordsByIDsResponse getAphiaRecordsByIDs(getAphiaRecordsByIDsRequest q) =>
-        new() { @return = q.aphiaids.Select(ByID).Where(r => r != null).ToArray() };
+    public getAphiaRecordsByIDsResponse getAphiaRecordsByIDs(getAphiaRecordsByIDsRequest q) => new() { @return = q.aphiaids.Select(ByID).Where(r => r != null).ToArray() };
     public getAphiaRecordByExtIDResponse getAphiaRecordByExtID(getAphiaRecordByExtIDRequest q) =>
         new() { @return = ExtIDs.Where(e => e.type == q.type && e.ext == q.id).Select(e => ByID(e.id)).FirstOrDefault() };
     public getExtIDbyAphiaIDResponse getExtIDbyAphiaID(getExtIDbyAphiaIDRequest q) =>
@@ -86,8 +84,7 @@ public class WoRMSStandIn : AphiaNameServicePortType {
         new() { @return = Page(Taxa.Where(r => r.taxonRankID == q.taxonRankID && Within(r, q.belongsTo)), q.offset) };
     public getAphiaAttributeKeysByIDResponse getAphiaAttributeKeysByID(getAphiaAttributeKeysByIDRequest q) =>
         new() { @return = Keys.Where(k => q.id == 0 || k.measurementTypeID == q.id).ToArray() };
-    public getAphiaAttributeValuesByCategoryIDResponse getAphiaAttributeValuesByCategoryID(getAphiaAttributeValuesByCategoryIDRequest q) =>
-        new() { @return = Of(Values, q.id) };
+    public getAphiaAttributeValuesByCategoryIDResponse getAphiaAttributeValuesByCategoryID(getAphiaAttributeValuesByCategoryIDRequest q) => new() { @return = Of(Values, q.id) };
     public getAphiaIDsByAttributeKeyIDResponse getAphiaIDsByAttributeKeyID(getAphiaIDsByAttributeKeyIDRequest q) =>
         new() { @return = Page(Attributes.Where(a => a.measurementTypeID == q.id).Select(a => a.AphiaID).Distinct(), q.offset) };
     public getAphiaAttributesByAphiaIDResponse getAphiaAttributesByAphiaID(getAphiaAttributesByAphiaIDRequest q) =>

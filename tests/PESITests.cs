@@ -15,7 +15,7 @@ public class PESITests {
         try { completion.TrySetResult(result()); } catch (Exception e) { completion.TrySetException(e); }
     }
 
-    [Fact]
+    [Fact(Timeout = 20000)]
     public async Task GUIDAndNameThroughEvents() {
         TaskCompletionSource<string> guid = null, name = null;
         pesi.getGUIDCompleted += (s, e) => Complete(guid, () => e.Result);
@@ -29,7 +29,7 @@ public class PESITests {
         }
     }
 
-    [Fact]
+    [Fact(Timeout = 20000)]
     public async Task RecordsThroughEvents() {
         var record = new TaskCompletionSource<PESIRecord>();
         var records = new TaskCompletionSource<PESIRecord[]>();
