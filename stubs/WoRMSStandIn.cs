@@ -41,7 +41,7 @@ public class WoRMSStandIn : AphiaNameServicePortType {
     static bool Matches(string value, string name, bool like) => like ? value.StartsWith(name) : value == name;
     static IEnumerable<AphiaRecord> Find(string name, bool like, bool marine_only) =>
         Taxa.Where(r => Matches(r.scientificname, name, like) && Marine(r, marine_only));
-    static AphiaRank[] Ranks => Taxa.GroupBy(r => r.taxonRankID).Select(g => new AphiaRank { taxonRankID = g.Key, taxonRank = g.First().rank, AphiaID = 2 }).ToArray();
+    static readonly AphiaRank[] Ranks = Taxa.GroupBy(r => r.taxonRankID).Select(g => new AphiaRank { taxonRankID = g.Key, taxonRank = g.First().rank, AphiaID = 2 }).ToArray();
 
     public getAphiaIDResponse getAphiaID(getAphiaIDRequest q) {
         var found = Find(q.scientificname, false, q.marine_only).ToArray();
