@@ -1,5 +1,4 @@
 namespace DiversityWorkbench.WoRMS {
-    using System.Data.SqlTypes;
     using System.Xml.Serialization;
     
     /// <remarks/>
